@@ -12,17 +12,17 @@ using javax.xml.bind.annotation;
 namespace be.belvilio.ehealth.daas.complextype.v1
 {
 	[global::System.Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
-	[global::javax.xml.bind.annotation.XmlType(Name = "", PropOrder = new string[] {
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "", propOrder = new string[] {
 	"destinations"
 })]
-	[global::javax.xml.bind.annotation.XmlRootElement(Name = "Destinations")]
+	[global::javax.xml.bind.annotation.XmlRootElement(name = "Destinations")]
 	public partial class Destinations : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		
 		private const long serialVersionUID = 1L;
 		
-		[global::javax.xml.bind.annotation.XmlElement(Name = "Destination", Required = true)]
+		[global::javax.xml.bind.annotation.XmlElement(name = "Destination", required = true)]
 		protected internal global::java.util.List destinations;
 		
 		public Destinations()

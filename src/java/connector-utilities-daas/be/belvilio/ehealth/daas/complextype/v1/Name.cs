@@ -11,9 +11,9 @@ using javax.xml.bind.annotation;
 namespace be.belvilio.ehealth.daas.complextype.v1
 {
 	[global::System.Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
-	[global::javax.xml.bind.annotation.XmlType(Name = "NameType")]
-	[global::javax.xml.bind.annotation.XmlRootElement(Name = "Name")]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "NameType")]
+	[global::javax.xml.bind.annotation.XmlRootElement(name = "Name")]
 	public partial class Name : BaseNameType, global::java.io.Serializable.__Interface
 	{
 		

@@ -11,21 +11,21 @@ using javax.xml.bind.annotation;
 namespace be.belvilio.ehealth.daas.complextype.v1
 {
 	[global::System.Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
-	[global::javax.xml.bind.annotation.XmlType(Name = "", PropOrder = new string[] {
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "", propOrder = new string[] {
 	"destinations",
 	"context"
 })]
-	[global::javax.xml.bind.annotation.XmlRootElement(Name = "RoutingInformation")]
+	[global::javax.xml.bind.annotation.XmlRootElement(name = "RoutingInformation")]
 	public partial class RoutingInformation : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		
 		private const long serialVersionUID = 1L;
 		
-		[global::javax.xml.bind.annotation.XmlElement(Name = "Destinations", Required = true)]
+		[global::javax.xml.bind.annotation.XmlElement(name = "Destinations", required = true)]
 		protected internal global::be.belvilio.ehealth.daas.complextype.v1.Destinations destinations;
 		
-		[global::javax.xml.bind.annotation.XmlElement(Name = "Context", Required = true)]
+		[global::javax.xml.bind.annotation.XmlElement(name = "Context", required = true)]
 		protected internal global::be.belvilio.ehealth.daas.complextype.v1.Context context;
 		
 		public RoutingInformation()
