@@ -115,20 +115,20 @@ namespace be.belvilio.ehealth.daas.commons.v2
 
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo context, StreamingContext streamingContext)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject(this, context);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo context, StreamingContext streamingContext)
+		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(context, streamingContext);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected PeriodType(SerializationInfo context, StreamingContext streamingContext)
+		protected PeriodType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, context);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -70,20 +70,20 @@ namespace be.belvilio.ehealth.daas.complextype.v1
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo context, StreamingContext streamingContext)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject(this, context);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo context, StreamingContext streamingContext)
+		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(context, streamingContext);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected BaseNameType(SerializationInfo context, StreamingContext streamingContext)
+		protected BaseNameType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, context);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -156,20 +156,20 @@ namespace be.belvilio.ehealth.daas.complextype.v1
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo context, StreamingContext streamingContext)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject(this, context);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo context, StreamingContext streamingContext)
+		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(context, streamingContext);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected Destination(SerializationInfo context, StreamingContext streamingContext)
+		protected Destination(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, context);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

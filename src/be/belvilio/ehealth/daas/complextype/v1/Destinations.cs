@@ -51,8 +51,8 @@ namespace be.belvilio.ehealth.daas.complextype.v1
 			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
-		  => GetObjectData(p0, p1);
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		  => GetObjectData(info, context);
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected Destinations(SerializationInfo info, StreamingContext context)
