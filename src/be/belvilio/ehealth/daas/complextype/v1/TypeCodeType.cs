@@ -26,9 +26,9 @@ namespace be.belvilio.ehealth.daas.complextype.v1
 			return value;
 		}
 		
-		public virtual void  setValue(string value_Renamed)
+		public virtual void  setValue(string value)
 		{
-			this.value = value_Renamed;
+			this.value = value;
 		}
 		
 		public virtual string getType()
@@ -36,9 +36,9 @@ namespace be.belvilio.ehealth.daas.complextype.v1
 			return type;
 		}
 		
-		public virtual void  setType(string value_Renamed)
+		public virtual void  setType(string value)
 		{
-			this.type = value_Renamed;
+			this.type = value;
 		}
 
 		[global::IKVM.Attributes.HideFromJavaAttribute]
