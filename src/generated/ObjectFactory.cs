@@ -20,7 +20,7 @@ namespace generated
 		[global::javax.xml.bind.annotation.XmlElementDeclAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElementDecl;", "namespace", "", "name", "Attribute" })]
 		public virtual global::javax.xml.bind.JAXBElement createAttribute(object value)
 		{
-			return new global::javax.xml.bind.JAXBElement(_Attribute_QNAME, global::IKVM.Runtime.ClassLiteral<global::java.lang.Object>.Value, (global::java.lang.Class)null, value);
+			return new global::javax.xml.bind.JAXBElement(_Attribute_QNAME, global::IKVM.Runtime.ClassLiteral<global::java.lang.Object>.Value, null, value);
 		}
 	}
 }
